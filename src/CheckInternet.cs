@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.Net;
+using UnityEngine;
+[Serializable]
+public class CheckInternet : MonoBehaviour {
+public TextMesh internetText;
+public virtual void  Awake (){
+		CheckForInternetConnection();
+	}
+public virtual bool  CheckForInternetConnection (){
+		WebClient client = null;
+		Stream stream = null;
+
+		try{
+		client =new WebClient();
+		// OpenRead blocks until the page responds or fails; any exception counts as no connection.
+		stream = client.OpenRead("http://www.google.com");
+			internetText.text = "true";
+		return true;
+		}catch(Exception){
+			internetText.text = "false";
+		return false;
+		}finally{
+		// Both are released whether the request succeeded or threw.
+		if(client!=null)
+			client.Dispose();
+		if(stream!=null)
+			stream.Dispose();
+		}
+
+	}
+public virtual void  Update (){
+}
+public virtual void  Main (){
+		
+}
+public CheckInternet () {}
+}
