@@ -6,7 +6,6 @@ public static class Scene {
 		CheckInternet check = new CheckInternet();
 		check.internetText = new TextMesh();
 		check.Awake();
-		Console.WriteLine("internet: " + check.internetText.text);
 		MoveY move = new MoveY();
 		move.speed = double.Parse(args[0]);
 		move.OnEnable();
@@ -15,6 +14,8 @@ public static class Scene {
 			move.Update();
 			if(frame % 60 == 0)
 				Console.WriteLine(move.transform.position.y.ToString("F1"));
+			System.Threading.Thread.Sleep(16);
 		}
+		Console.WriteLine("internet: " + check.internetText.text);
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Threading.Tasks;
 using UnityEngine;
 [Serializable]
 public class CheckInternet : MonoBehaviour {
@@ -8,14 +9,14 @@ public TextMesh internetText;
 public virtual void  Awake (){
 		CheckForInternetConnection();
 	}
-public virtual bool  CheckForInternetConnection (){
+public virtual async Task<bool>  CheckForInternetConnection (){
 		WebClient client = null;
 		Stream stream = null;
 
 		try{
 		client =new WebClient();
-		// OpenRead blocks until the page responds or fails; any exception counts as no connection.
-		stream = client.OpenRead("http://www.google.com");
+		// Awaits until the page responds or fails; any exception counts as no connection.
+		stream = await client.OpenReadTaskAsync("http://www.google.com");
 			internetText.text = "true";
 		return true;
 		}catch(Exception){

@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading.Tasks;
 using UnityEngine;
 using Xunit;
@@ -21,18 +20,19 @@ public class Tests {
 		TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 		listener.Start();
 		WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+		CheckInternet check = new CheckInternet();
+		check.internetText = new TextMesh();
+		Task<bool> answer = check.CheckForInternetConnection();
 		Task.Run(() => {
 			using(Socket client = listener.AcceptSocket()){
 				client.Receive(new byte[4096]);
-				client.Send(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nConnection: close\r\n\r\n"));
+				client.Send("HTTP/1.1 200 OK\r\n\r\n"u8);
 			}
 		});
-		CheckInternet check = new CheckInternet();
-		check.internetText = new TextMesh();
-		Assert.True(check.CheckForInternetConnection());
+		Assert.True(answer.Result);
 		Assert.Equal("true", check.internetText.text);
 		listener.Stop();
-		Assert.False(check.CheckForInternetConnection());
+		Assert.False(check.CheckForInternetConnection().Result);
 		Assert.Equal("false", check.internetText.text);
 	}
 }
