@@ -36,5 +36,4 @@ public virtual void  Update (){
 public virtual void  Main (){
 		
 }
-public CheckInternet () {}
 }

@@ -32,5 +32,4 @@ public class MoveY : MonoBehaviour {
 	public virtual void  Main (){
 		
 	}
-	public MoveY () {}
 }
